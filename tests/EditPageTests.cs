@@ -23,7 +23,9 @@ namespace WebParaSelritro.Tests
                 ["Comentarios_"] = "Revisar en seis meses", ["Firma"] = signature,
             });
 
-            var page = WebUtility.HtmlDecode(await Site.NewClient().GetStringAsync($"/Examen_Visual/Edit/{exam}"));
+            var response = await Site.NewClient().GetAsync($"/Examen_Visual/Edit/{exam}");
+            Assert.Equal("utf-8", response.Content.Headers.ContentType.CharSet, ignoreCase: true);
+            var page = WebUtility.HtmlDecode(await response.Content.ReadAsStringAsync());
 
             Assert.Contains($"\u00A0\u00A0{form}</td>", page);
             foreach (var text in new[] { "Astilleros del Este", "Almacén", "Chofer", "Periódica", "Juan", "Santos", "402-7654321-0", $"E-{form}", ">41<" })

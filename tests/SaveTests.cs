@@ -11,6 +11,8 @@ namespace WebParaSelritro.Tests
     // POST /Examen_Visual/Edit/{id}: the page's form saves the exam.
     public class SaveTests
     {
+        private const string Plate14 = "Traza 2 líneas, purpura con mayor facilidad [Protanomalía leve]";
+
         private static readonly byte[] OldSignature = { 0xFF, 0xD8, 0xFF, 0xE0, 9, 9 };
 
         private static Task<(int Exam, int Form)> NewExamAsync()
@@ -55,7 +57,7 @@ namespace WebParaSelritro.Tests
             var response = await PostAsync(Site.NewClient(), exam, new Dictionary<string, string>
             {
                 ["Sin_corr_OD"] = "50", ["AVC_Ambos_ojos"] = "J12 Presbicia", ["Respuesta_del_sujeto2"] = "3",
-                ["Respuesta_del_sujeto_12"] = "5", ["Comentarios_"] = "Usa lentes desde 2025",
+                ["Respuesta_del_sujeto_12"] = "5", ["Respuesta_del_sujeto_14"] = Plate14, ["Comentarios_"] = "Usa lentes desde 2025",
             }, signature);
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
@@ -65,6 +67,7 @@ namespace WebParaSelritro.Tests
             Assert.Equal("J12 Presbicia", row["AVC_Ambos_ojos"]);
             Assert.Equal("3", row["Respuesta_del_sujeto2"]);
             Assert.Equal(5, row["Respuesta_del_sujeto_12"]);
+            Assert.Equal(Plate14, row["Respuesta_del_sujeto_14"]);
             Assert.Equal("Usa lentes desde 2025", row["Comentarios_"]);
             Assert.Equal(signature, row["Firma"]);
             Assert.Equal(form, row["Id_Formulario_S_O"]);
@@ -72,6 +75,7 @@ namespace WebParaSelritro.Tests
             Assert.Equal("J12 Presbicia", Site.Selected(page, "AVC_Ambos_ojos"));
             Assert.Equal("3", Site.Selected(page, "Respuesta_del_sujeto2"));
             Assert.Equal("5", Site.Selected(page, "Respuesta_del_sujeto_12"));
+            Assert.Equal(Plate14, Site.Selected(page, "Respuesta_del_sujeto_14"));
             Assert.Contains($"data:image/jpeg;base64,{Convert.ToBase64String(signature)}", page);
         }
 
