@@ -42,7 +42,6 @@ start_db() {
 }
 
 start_host() {
-    mkdir -p "$RUN/temp"
     for dir in body proxy fastcgi uwsgi scgi; do install -d -m 777 "$RUN/temp/$dir"; done
     sed -e "s|@RUN@|$RUN|g" -e "s|@SITE@|$ROOT/src|g" -e "s|@HTTP_PORT@|$HTTP_PORT|g" \
         -e "s|@FASTCGI_PORT@|$FASTCGI_PORT|g" "$ROOT/conf/nginx.conf" > "$RUN/nginx.conf"

@@ -24,9 +24,10 @@ namespace WebParaSelritro.Tests
             });
         }
 
-        // Loads the edit page with `client`, then posts its hidden fields with the given fields and file.
-        private static async Task<HttpResponseMessage> PostAsync(HttpClient client, int exam, IDictionary<string, string> fields, byte[] file = null)
+        // Loads the edit page in a new client, then posts its hidden fields with the given fields and file.
+        private static async Task<HttpResponseMessage> PostAsync(int exam, IDictionary<string, string> fields, byte[] file = null)
         {
+            var client = Site.NewClient();
             var page = await client.GetStringAsync($"/Examen_Visual/Edit/{exam}");
             var form = new MultipartFormDataContent
             {
@@ -54,7 +55,7 @@ namespace WebParaSelritro.Tests
             var (exam, form) = await NewExamAsync();
             var signature = new byte[] { 0xFF, 0xD8, 0xFF, 0xE1, 4, 5, 6, 7 };
 
-            var response = await PostAsync(Site.NewClient(), exam, new Dictionary<string, string>
+            var response = await PostAsync(exam, new Dictionary<string, string>
             {
                 ["Sin_corr_OD"] = "50", ["AVC_Ambos_ojos"] = "J12 Presbicia", ["Respuesta_del_sujeto2"] = "3",
                 ["Respuesta_del_sujeto_12"] = "5", ["Respuesta_del_sujeto_14"] = Plate14, ["Comentarios_"] = "Usa lentes desde 2025",
@@ -84,7 +85,7 @@ namespace WebParaSelritro.Tests
         {
             var (exam, _) = await NewExamAsync();
 
-            var response = await PostAsync(Site.NewClient(), exam, new Dictionary<string, string> { ["Comentarios_"] = "Control" });
+            var response = await PostAsync(exam, new Dictionary<string, string> { ["Comentarios_"] = "Control" });
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             var row = await Site.ReadExamAsync(exam);
@@ -98,7 +99,7 @@ namespace WebParaSelritro.Tests
             var (exam, _) = await NewExamAsync();
             var before = await Site.ReadExamAsync(exam);
 
-            var response = await PostAsync(Site.NewClient(), exam, new Dictionary<string, string>
+            var response = await PostAsync(exam, new Dictionary<string, string>
             {
                 ["Sin_corr_OD"] = "veinte", ["Comentarios_"] = "No se guarda",
             });
