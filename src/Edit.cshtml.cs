@@ -308,7 +308,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 334 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                  Write(forma.Id_Formulario_S_O);
+                                  Write(forma?.Id_Formulario_S_O);
 
             
             #line default
@@ -324,7 +324,7 @@ WriteLiteral(">");
 
             
             #line 337 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                      Write(forma.Empresa.Nombre);
+                                                      Write(forma?.Empresa.Nombre);
 
             
             #line default
@@ -337,7 +337,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 339 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                  Write(info.Fecha);
+                                  Write(info?.Fecha);
 
             
             #line default
@@ -351,7 +351,7 @@ WriteLiteral(">&nbsp;");
 
             
             #line 342 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                 Write(info.Departamento);
+                                 Write(info?.Departamento);
 
             
             #line default
@@ -366,7 +366,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 344 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                  Write(info.Posicion);
+                                                  Write(info?.Posicion);
 
             
             #line default
@@ -382,7 +382,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 346 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                        Write(info.Tipo_de_evaluacion);
+                                                        Write(info?.Tipo_de_evaluacion);
 
             
             #line default
@@ -406,7 +406,7 @@ WriteLiteral(">");
 
             
             #line 350 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                      Write(info.Nombre);
+                                                      Write(info?.Nombre);
 
             
             #line default
@@ -415,7 +415,7 @@ WriteLiteral("&nbsp;&nbsp;");
 
             
             #line 350 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                                         Write(info.Apellido);
+                                                                         Write(info?.Apellido);
 
             
             #line default
@@ -428,7 +428,7 @@ WriteLiteral(">");
 
             
             #line 352 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                          Write(info.Sexo);
+                                          Write(info?.Sexo);
 
             
             #line default
@@ -441,7 +441,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 354 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                  Write(info.Cedula);
+                                  Write(info?.Cedula);
 
             
             #line default
@@ -455,7 +455,7 @@ WriteLiteral(">");
 
             
             #line 357 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                  Write(info.Fecha_de_nacimiento);
+                                                  Write(info?.Fecha_de_nacimiento);
 
             
             #line default
@@ -468,7 +468,7 @@ WriteLiteral(">");
 
             
             #line 359 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                          Write(info.Edad);
+                                          Write(info?.Edad);
 
             
             #line default
@@ -483,7 +483,7 @@ WriteLiteral(">");
 
             
             #line 361 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                           Write(info.Id_Empleado);
+                                           Write(info?.Id_Empleado);
 
             
             #line default

@@ -50,10 +50,13 @@ namespace WebParaSelritro.Tests
         [Fact]
         public async Task EmptyExamHasNoSelectedOptionAndNoSignature()
         {
-            var (exam, _) = await Site.NewExamAsync("Hotel Playa Norte", new Dictionary<string, object>());
+            // A form whose general info is not filled in yet: the header shows the form and its company alone.
+            var (exam, form) = await Site.NewExamAsync("Hotel Playa Norte", new Dictionary<string, object>(), generalInfo: false);
 
             var page = await Site.NewClient().GetStringAsync($"/Examen_Visual/Edit/{exam}");
 
+            Assert.Contains($"&nbsp;&nbsp;{form}</td>", page);
+            Assert.Contains(">Hotel Playa Norte</td>", page);
             Assert.DoesNotContain("<option selected", page);
             Assert.Equal(7, Regex.Matches(Regex.Match(page, "<select name=\"AVC_Ambos_ojos\".*?</select>", RegexOptions.Singleline).Value, "<option>").Count);
             Assert.DoesNotContain("<img", page);

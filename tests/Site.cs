@@ -23,19 +23,23 @@ namespace WebParaSelritro.Tests
             return new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Url) };
         }
 
-        // Stores a company, a form, its general info and an exam with the given columns; returns the exam's and the form's ids.
-        public static async Task<(int Exam, int Form)> NewExamAsync(string company, IDictionary<string, object> exam)
+        // Stores a company, a form, its general info (unless told not to) and an exam with the given columns;
+        // returns the exam's and the form's ids.
+        public static async Task<(int Exam, int Form)> NewExamAsync(string company, IDictionary<string, object> exam, bool generalInfo = true)
         {
             await using var connection = new NpgsqlConnection(Connection);
             await connection.OpenAsync();
             var companyId = await InsertAsync(connection, "Empresa", new Dictionary<string, object> { ["Nombre"] = company });
             var formId = await InsertAsync(connection, "Formulario_S_O", new Dictionary<string, object> { ["Id_Empresa"] = companyId });
-            await InsertAsync(connection, "Info_general", new Dictionary<string, object>
+            if (generalInfo)
             {
-                ["Id_Formulario_S_O"] = formId, ["Fecha"] = new DateTime(2026, 3, 9), ["Departamento"] = "Almacén",
-                ["Posicion"] = "Chofer", ["Tipo_de_evaluacion"] = "Periódica", ["Nombre"] = "Juan", ["Apellido"] = "Santos",
-                ["Sexo"] = "M", ["Cedula"] = "402-7654321-0", ["Edad"] = 41, ["Id_Empleado"] = "E-" + formId,
-            });
+                await InsertAsync(connection, "Info_general", new Dictionary<string, object>
+                {
+                    ["Id_Formulario_S_O"] = formId, ["Fecha"] = new DateTime(2026, 3, 9), ["Departamento"] = "Almacén",
+                    ["Posicion"] = "Chofer", ["Tipo_de_evaluacion"] = "Periódica", ["Nombre"] = "Juan", ["Apellido"] = "Santos",
+                    ["Sexo"] = "M", ["Cedula"] = "402-7654321-0", ["Edad"] = 41, ["Id_Empleado"] = "E-" + formId,
+                });
+            }
             var values = new Dictionary<string, object>(exam) { ["Id_Formulario_S_O"] = formId };
             return (await InsertAsync(connection, "Examen_Visual", values), formId);
         }
