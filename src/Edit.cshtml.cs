@@ -491,6 +491,14 @@ WriteLiteral(">");
 WriteLiteral("</td>\r\n    </tr>\r\n</table>\r\n\r\n");
 
             
+            #line 363 "..\..\Views\Examen_Visual\Edit.cshtml"
+  db.Dispose();
+
+            
+            #line default
+            #line hidden
+
+            
             #line 364 "..\..\Views\Examen_Visual\Edit.cshtml"
  using (Html.BeginForm(null, null, FormMethod.Post, new { enctype = "multipart" +
 "/form-data" }))
