@@ -69,7 +69,7 @@ WriteLiteral("\r\n");
     ViewBag.Title = "Create";
     var db = new obrivex_form_s_oEntities();
     var forma = db.Formulario_S_O.FirstOrDefault(f => f.Id_Formulario_S_O == Model.Id_Formulario_S_O);
-    var info = db.Info_general.FirstOrDefault(l => l.Id_Formulario_S_O == Model.Id_Formulario_S_O);
+    var info = db.Info_general.FirstOrDefault(l => l.Id_Formulario_S_O == Model.Id_Formulario_S_O) ?? new Info_general();
 
 
             
@@ -337,7 +337,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 339 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                  Write(info?.Fecha);
+                                  Write(info.Fecha);
 
             
             #line default
@@ -351,7 +351,7 @@ WriteLiteral(">&nbsp;");
 
             
             #line 342 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                 Write(info?.Departamento);
+                                 Write(info.Departamento);
 
             
             #line default
@@ -366,7 +366,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 344 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                  Write(info?.Posicion);
+                                                  Write(info.Posicion);
 
             
             #line default
@@ -382,7 +382,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 346 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                        Write(info?.Tipo_de_evaluacion);
+                                                        Write(info.Tipo_de_evaluacion);
 
             
             #line default
@@ -406,7 +406,7 @@ WriteLiteral(">");
 
             
             #line 350 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                      Write(info?.Nombre);
+                                                      Write(info.Nombre);
 
             
             #line default
@@ -415,7 +415,7 @@ WriteLiteral("&nbsp;&nbsp;");
 
             
             #line 350 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                                         Write(info?.Apellido);
+                                                                         Write(info.Apellido);
 
             
             #line default
@@ -428,7 +428,7 @@ WriteLiteral(">");
 
             
             #line 352 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                          Write(info?.Sexo);
+                                          Write(info.Sexo);
 
             
             #line default
@@ -441,7 +441,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 354 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                  Write(info?.Cedula);
+                                  Write(info.Cedula);
 
             
             #line default
@@ -455,7 +455,7 @@ WriteLiteral(">");
 
             
             #line 357 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                  Write(info?.Fecha_de_nacimiento);
+                                                  Write(info.Fecha_de_nacimiento);
 
             
             #line default
@@ -468,7 +468,7 @@ WriteLiteral(">");
 
             
             #line 359 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                          Write(info?.Edad);
+                                          Write(info.Edad);
 
             
             #line default
@@ -483,7 +483,7 @@ WriteLiteral(">");
 
             
             #line 361 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                           Write(info?.Id_Empleado);
+                                           Write(info.Id_Empleado);
 
             
             #line default
