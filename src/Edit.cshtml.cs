@@ -308,7 +308,7 @@ WriteLiteral(">&nbsp;&nbsp;");
 
             
             #line 334 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                  Write(forma?.Id_Formulario_S_O);
+                                  Write(forma.Id_Formulario_S_O);
 
             
             #line default
@@ -324,7 +324,7 @@ WriteLiteral(">");
 
             
             #line 337 "..\..\Views\Examen_Visual\Edit.cshtml"
-                                                      Write(forma?.Empresa.Nombre);
+                                                      Write(forma.Empresa.Nombre);
 
             
             #line default
